@@ -340,8 +340,8 @@ namespace TinyHID_Csharp
             }
 
             /// <summary>
-            /// On failure this handler disables the read buttons, Set Data, Set Timer and
-            /// Disconnect. Set Counter is not in that list.
+            /// On failure this handler disables the read buttons, the write buttons and
+            /// Disconnect, as a failed Get Data Partition does.
             /// </summary>
             private void btnGetIDHID_Click(object sender, System.EventArgs e)
             {
@@ -370,6 +370,7 @@ namespace TinyHID_Csharp
                         btnGetCounterHID.Enabled=false;
                         btnGetTimerHID.Enabled=false;
 
+                        btnSetCounterHID.Enabled=false;
                         btnSetDataHID.Enabled=false;
                         btnSetTimerHID.Enabled=false;
 
@@ -378,8 +379,7 @@ namespace TinyHID_Csharp
             }
 
             /// <summary>
-            /// On failure the Get Counter button is left as it was, while the other read buttons
-            /// are disabled.
+            /// On failure every HID read, write and Disconnect button is disabled.
             /// </summary>
             private void btnGetSerialNbrHID_Click(object sender, System.EventArgs e)
             {
@@ -405,6 +405,7 @@ namespace TinyHID_Csharp
                         btnGetDataHID.Enabled=false;
                         btnGetIDHID.Enabled=false;
                         btnGetSerialNbrHID.Enabled=false;
+                        btnGetCounterHID.Enabled=false;
                         btnGetTimerHID.Enabled=false;
 
                         btnSetCounterHID.Enabled=false;
@@ -443,6 +444,7 @@ namespace TinyHID_Csharp
                         btnGetDataHID.Enabled=false;
                         btnGetIDHID.Enabled=false;
                         btnGetSerialNbrHID.Enabled=false;
+                        btnGetCounterHID.Enabled=false;
                         btnGetTimerHID.Enabled=false;
 
                         btnSetCounterHID.Enabled=false;
@@ -481,6 +483,7 @@ namespace TinyHID_Csharp
                         btnGetDataHID.Enabled=false;
                         btnGetIDHID.Enabled=false;
                         btnGetSerialNbrHID.Enabled=false;
+                        btnGetCounterHID.Enabled=false;
                         btnGetTimerHID.Enabled=false;
 
                         btnSetCounterHID.Enabled=false;
@@ -493,7 +496,7 @@ namespace TinyHID_Csharp
        
             /// <summary>
             /// The counter text must convert to UInt16 (0 to 65535), or an exception is raised
-            /// before SetCounterHID runs. On error this handler clears txtData.
+            /// before SetCounterHID runs. On error this handler clears txtCounter.
             /// </summary>
             private void btnSetCounterHID_Click(object sender, System.EventArgs e)
             {
@@ -502,8 +505,8 @@ namespace TinyHID_Csharp
                   
                   if(axTiny.TinyErrCode != 0)
                   {
-                        // Clera Data Partition ...
-                        txtData.Text="";
+                        // Clear Counter ...
+                        txtCounter.Text="";
                         switch(axTiny.TinyErrCode)
                         {
                               case 1: txtError.Text = "Lock Not Found";break;
@@ -515,7 +518,7 @@ namespace TinyHID_Csharp
 
             /// <summary>
             /// Uses the same UInt16 conversion rule as the counter. On error this handler clears
-            /// txtData.
+            /// txtTimer.
             /// </summary>
             private void btnSetTimerHID_Click(object sender, System.EventArgs e)
             {
@@ -524,8 +527,8 @@ namespace TinyHID_Csharp
                   
                   if(axTiny.TinyErrCode != 0)
                   {
-                        // Clear Data Partition ...
-                        txtData.Text="";
+                        // Clear Timer ...
+                        txtTimer.Text="";
                         switch(axTiny.TinyErrCode)
                         {
                               case 1: txtError.Text = "Lock Not Found";break;
