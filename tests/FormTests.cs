@@ -49,9 +49,9 @@ namespace TinyHID_Csharp.Tests
                   Type("txtUserKey", "user key");
             }
 
-            void Enable(string[] buttons, bool enabled)
+            void Enable(string[] buttons)
             {
-                  foreach (string button in buttons) Get(button).Enabled = enabled;
+                  foreach (string button in buttons) Get(button).Enabled = true;
             }
 
             void AssertFieldsCleared()
@@ -59,9 +59,9 @@ namespace TinyHID_Csharp.Tests
                   Assert.All(Fields, field => Assert.Equal("", Get(field).Text));
             }
 
-            void AssertEnabled(string[] buttons, bool enabled)
+            void AssertDisabled(string[] buttons)
             {
-                  Assert.All(buttons, button => Assert.Equal(enabled, Get(button).Enabled));
+                  Assert.All(buttons, button => Assert.False(Get(button).Enabled));
             }
 
             /// <summary>
@@ -73,7 +73,7 @@ namespace TinyHID_Csharp.Tests
                   var writes = new[] { new[] { setData, "txtData" }, new[] { setCounter, "txtCounter" }, new[] { setTimer, "txtTimer" } };
                   foreach (var write in writes)
                   {
-                        Enable(group, true);
+                        Enable(group);
                         FillFields();
                         Type("txtError", "");
                         Click(write[0]);
@@ -100,18 +100,18 @@ namespace TinyHID_Csharp.Tests
                   Click("btnInitilize");
                   AssertFieldsCleared();
                   Assert.Equal("Tiny HID Not Found ...", Get("txtError").Text);
-                  AssertEnabled(OlderWayButtons, false);
+                  AssertDisabled(OlderWayButtons);
             }
 
             [Fact]
             public void ReadAllRefusedClearsFieldsAndDisablesOlderWay()
             {
-                  Enable(OlderWayButtons, true);
+                  Enable(OlderWayButtons);
                   FillFields();
                   Click("btnReadAll");
                   Assert.Equal("Lock Not Found", Get("txtError").Text);
                   AssertFieldsCleared();
-                  AssertEnabled(OlderWayButtons, false);
+                  AssertDisabled(OlderWayButtons);
                   Assert.True(Get("btnInitilize").Enabled);
             }
 
@@ -124,7 +124,7 @@ namespace TinyHID_Csharp.Tests
             [Fact]
             public void SetCounterWithEmptyTextThrowsBeforeAnythingIsCleared()
             {
-                  Enable(OlderWayButtons, true);
+                  Enable(OlderWayButtons);
                   FillFields();
                   Type("txtCounter", "");
                   Type("txtError", "old");
@@ -136,13 +136,13 @@ namespace TinyHID_Csharp.Tests
             [Fact]
             public void DisconnectFromTinyClearsFieldsAndRestoresStartButtons()
             {
-                  Enable(OlderWayButtons, true);
+                  Enable(OlderWayButtons);
                   FillFields();
                   Type("txtError", "Error None");
                   Click("btnDisconnect");
                   AssertFieldsCleared();
                   Assert.Equal("", Get("txtError").Text);
-                  AssertEnabled(OlderWayButtons, false);
+                  AssertDisabled(OlderWayButtons);
                   Assert.True(Get("btnInitilize").Enabled);
             }
 
@@ -151,12 +151,12 @@ namespace TinyHID_Csharp.Tests
             {
                   foreach (string connect in new[] { "btnFirstHID", "btnNextHID" })
                   {
-                        Enable(HidButtons, true);
+                        Enable(HidButtons);
                         FillFields();
                         Click(connect);
                         AssertFieldsCleared();
                         Assert.Equal("Tiny HID Not Found ...", Get("txtError").Text);
-                        AssertEnabled(HidButtons, false);
+                        AssertDisabled(HidButtons);
                         Assert.True(Get("btnFirstHID").Enabled);
                   }
             }
@@ -166,13 +166,13 @@ namespace TinyHID_Csharp.Tests
             {
                   foreach (string read in HidGetButtons)
                   {
-                        Enable(HidButtons, true);
+                        Enable(HidButtons);
                         FillFields();
                         Type("txtError", "");
                         Click(read);
                         Assert.Equal("Lock Not Found", Get("txtError").Text);
                         AssertFieldsCleared();
-                        AssertEnabled(HidButtons.Where(b => b != "btnNextHID").ToArray(), false);
+                        AssertDisabled(HidButtons.Where(b => b != "btnNextHID").ToArray());
                   }
             }
 
@@ -185,13 +185,13 @@ namespace TinyHID_Csharp.Tests
             [Fact]
             public void DisconnectFromTinyHidClearsFieldsAndDisablesHidButtons()
             {
-                  Enable(HidButtons, true);
+                  Enable(HidButtons);
                   FillFields();
                   Type("txtError", "Error None");
                   Click("btnDisconnectHID");
                   AssertFieldsCleared();
                   Assert.Equal("", Get("txtError").Text);
-                  AssertEnabled(HidButtons, false);
+                  AssertDisabled(HidButtons);
                   Assert.True(Get("btnFirstHID").Enabled);
             }
       }
