@@ -117,7 +117,7 @@ namespace TinyHID_Csharp
                         txtID.Text = axTiny.SpecialID;
                         txtData.Text = axTiny.DataPartition;
                         // The numeric properties are shown with ToString. Writing them back needs
-                        // text that Convert.ToUInt16 accepts.
+                        // a whole number from 0 to 65535.
                         txtMaxNT.Text = axTiny.NTUserMax.ToString();
                         txtNt.Text = axTiny.NTUser.ToString();
                         txtTimer.Text = axTiny.Timer.ToString();
@@ -273,14 +273,19 @@ namespace TinyHID_Csharp
             }
 
             /// <summary>
-            /// Convert.ToUInt16 needs a whole number from 0 to 65535. Empty or non-numeric text
-            /// throws FormatException, and larger values throw OverflowException, before the key is
-            /// touched.
+            /// The counter text must be a whole number from 0 to 65535. Empty, non-numeric or larger
+            /// text shows "Invalid Counter" and the key is not touched.
             /// </summary>
             private void btnSetCounter_Click(object sender, System.EventArgs e)
             {
                   // Set Counter ...
-                  axTiny.Counter = Convert.ToUInt16(txtCounter.Text);  
+                  ushort counter;
+                  if(!UInt16.TryParse(txtCounter.Text, out counter))
+                  {
+                        txtError.Text = "Invalid Counter";
+                        return;
+                  }
+                  axTiny.Counter = counter;
                   
                   if(axTiny.TinyErrCode != 0)
                   {
@@ -296,13 +301,19 @@ namespace TinyHID_Csharp
             }
 
             /// <summary>
-            /// Takes the same 0 to 65535 text rule as the counter. The timer is written only if the
-            /// conversion succeeds.
+            /// Takes the same 0 to 65535 text rule as the counter. Other text shows "Invalid Timer"
+            /// and the timer is not written.
             /// </summary>
             private void btnSetTimer_Click(object sender, System.EventArgs e)
             {
                   // Set Timer ...
-                  axTiny.Timer = Convert.ToUInt16(txtTimer.Text); 
+                  ushort timer;
+                  if(!UInt16.TryParse(txtTimer.Text, out timer))
+                  {
+                        txtError.Text = "Invalid Timer";
+                        return;
+                  }
+                  axTiny.Timer = timer;
                   
                   if(axTiny.TinyErrCode != 0)
                   {
@@ -495,13 +506,19 @@ namespace TinyHID_Csharp
             }
        
             /// <summary>
-            /// The counter text must convert to UInt16 (0 to 65535), or an exception is raised
-            /// before SetCounterHID runs. On error this handler clears txtCounter.
+            /// The counter text must be a whole number from 0 to 65535, else "Invalid Counter" is
+            /// shown and SetCounterHID does not run. On error this handler clears txtCounter.
             /// </summary>
             private void btnSetCounterHID_Click(object sender, System.EventArgs e)
             {
                   // Set Counter ...
-                  axTiny.SetCounterHID(Convert.ToUInt16(txtCounter.Text)); 
+                  ushort counter;
+                  if(!UInt16.TryParse(txtCounter.Text, out counter))
+                  {
+                        txtError.Text = "Invalid Counter";
+                        return;
+                  }
+                  axTiny.SetCounterHID(counter);
                   
                   if(axTiny.TinyErrCode != 0)
                   {
@@ -517,13 +534,19 @@ namespace TinyHID_Csharp
             }
 
             /// <summary>
-            /// Uses the same UInt16 conversion rule as the counter. On error this handler clears
-            /// txtTimer.
+            /// Uses the same 0 to 65535 text rule as the counter, else "Invalid Timer" is shown. On
+            /// error this handler clears txtTimer.
             /// </summary>
             private void btnSetTimerHID_Click(object sender, System.EventArgs e)
             {
                   // Set Timer ...
-                  axTiny.SetTimerHID(Convert.ToUInt16(txtTimer.Text)); 
+                  ushort timer;
+                  if(!UInt16.TryParse(txtTimer.Text, out timer))
+                  {
+                        txtError.Text = "Invalid Timer";
+                        return;
+                  }
+                  axTiny.SetTimerHID(timer);
                   
                   if(axTiny.TinyErrCode != 0)
                   {

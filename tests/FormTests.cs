@@ -122,15 +122,20 @@ namespace TinyHID_Csharp.Tests
             }
 
             [Fact]
-            public void SetCounterWithEmptyTextThrowsBeforeAnythingIsCleared()
+            public void CounterAndTimerWritesWithTextThatIsNoUInt16ShowAnErrorAndLeaveTheLockAlone()
             {
-                  Enable(OlderWayButtons);
-                  FillFields();
-                  Type("txtCounter", "");
-                  Type("txtError", "old");
-                  Assert.Throws<FormatException>(() => Click("btnSetCounter"));
-                  Assert.Equal("old", Get("txtError").Text);
-                  Assert.Equal("12", Get("txtData").Text);
+                  var writes = new[] { new[] { "btnSetCounter", "txtCounter", "Invalid Counter" }, new[] { "btnSetTimer", "txtTimer", "Invalid Timer" },
+                        new[] { "btnSetCounterHID", "txtCounter", "Invalid Counter" }, new[] { "btnSetTimerHID", "txtTimer", "Invalid Timer" } };
+                  foreach (var write in writes)
+                  {
+                        Enable(OlderWayButtons);
+                        Enable(HidButtons);
+                        FillFields();
+                        Type(write[1], "");
+                        Click(write[0]);
+                        Assert.Equal(write[2], Get("txtError").Text);
+                        Assert.All(Fields.Where(f => f != write[1]), field => Assert.Equal("12", Get(field).Text));
+                  }
             }
 
             [Fact]
